@@ -5,10 +5,195 @@ namespace dataset {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class InvoiceDataSet : global::System.Data.DataSet {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public InvoiceDataSet() {
+            this.DataSetName = "InvoiceDataSet";
+            base.Tables.Add(new estoqueDataTable());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public estoqueDataTable estoque {
+            get {
+                return ((estoqueDataTable)(base.Tables["estoque"]));
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            InvoiceDataSet cln = ((InvoiceDataSet)(base.Clone()));
+            cln.estoque.InitVars();
+            return cln;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public delegate void estoqueRowChangeEventHandler(object sender, global::System.Data.DataRowChangeEventArgs e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class estoqueDataTable : global::System.Data.TypedTableBase<estoqueRow> {
+            private global::System.Data.DataColumn columnrecord_id;
+            
+            private global::System.Data.DataColumn columnempresa_id;
+            
+            private global::System.Data.DataColumn columnproduto_id;
+            
+            private global::System.Data.DataColumn columncodigo;
+            
+            private global::System.Data.DataColumn columntipo;
+            
+            private global::System.Data.DataColumn columnicms;
+            
+            private global::System.Data.DataColumn columnipi;
+            
+            private global::System.Data.DataColumn columnunidade;
+            
+            private global::System.Data.DataColumn columnmoeda;
+            
+            private global::System.Data.DataColumn columnabc;
+            
+            private global::System.Data.DataColumn columnlocal;
+            
+            private global::System.Data.DataColumn columndata;
+            
+            private global::System.Data.DataColumn columnst;
+            
+            private global::System.Data.DataColumn columnnome;
+            
+            private global::System.Data.DataColumn columncodigo_barra;
+            
+            private global::System.Data.DataColumn columnmedida_saida;
+            
+            private global::System.Data.DataColumn columnmedida_entrada;
+            
+            private global::System.Data.DataColumn columnmarckup;
+            
+            private global::System.Data.DataColumn columnquantidade;
+            
+            private global::System.Data.DataColumn columngiro;
+            
+            private global::System.Data.DataColumn columnminimo;
+            
+            private global::System.Data.DataColumn columnmaximo;
+            
+            private global::System.Data.DataColumn columndesconto;
+            
+            private global::System.Data.DataColumn columncomissao;
+            
+            private global::System.Data.DataColumn columnpeso;
+            
+            private global::System.Data.DataColumn columncusto_mercadoria;
+            
+            private global::System.Data.DataColumn columncusto_medio;
+            
+            private global::System.Data.DataColumn columncusto_indireto;
+            
+            private global::System.Data.DataColumn columnteto;
+            
+            private global::System.Data.DataColumn columnr_b_icms;
+            
+            private global::System.Data.DataColumn columnicmsv;
+            
+            private global::System.Data.DataColumn columnicmsc;
+            
+            private global::System.Data.DataColumn columncfo_entrada;
+            
+            private global::System.Data.DataColumn columncfo_saida;
+            
+            private global::System.Data.DataColumn columngrade;
+            
+            private global::System.Data.DataColumn columncodigo1;
+            
+            private global::System.Data.DataColumn columndecimaisq;
+            
+            private global::System.Data.DataColumn columndecimaisu;
+            
+            private global::System.Data.DataColumn columnmarca;
+            
+            private global::System.Data.DataColumn columnaliquota;
+            
+            private global::System.Data.DataColumn columnprazo_vencimento;
+            
+            private global::System.Data.DataColumn columncf;
+            
+            private global::System.Data.DataColumn columncf_codigo;
+            
+            private global::System.Data.DataColumn columnpercentual_ipi;
+            
+            private global::System.Data.DataColumn columncst_pis;
+            
+            private global::System.Data.DataColumn columnaliquota_pis;
+            
+            private global::System.Data.DataColumn columncst_cofins;
+            
+            private global::System.Data.DataColumn columnaliquota_cofins;
+            
+            private global::System.Data.DataColumn columnsituacao;
+            
+            private global::System.Data.DataColumn columniva;
+            
+            private global::System.Data.DataColumn columncodigo_servico;
+            
+            private global::System.Data.DataColumn columncaminho_image;
+            
+            private global::System.Data.DataColumn columncsosn;
+            
+            private global::System.Data.DataColumn columncst_ipi;
+            
+            private global::System.Data.DataColumn columngtin;
+            
+            private global::System.Data.DataColumn columncontrola_lote;
+            
+            private global::System.Data.DataColumn columnweb;
+            
+            private global::System.Data.DataColumn columndestaque;
+            
+            private global::System.Data.DataColumn columndescricao_detalhada;
+            
+            private global::System.Data.DataColumn columnqtd_estocagem;
+            
+            private global::System.Data.DataColumn columnfci;
+            
+            private global::System.Data.DataColumn columnnbs;
+            
+            private global::System.Data.DataColumn columnpeso_liquido;
+            
+            private global::System.Data.DataColumn columnpropriedade_estoque;
+            
+            private global::System.Data.DataColumn columncest;
+            
+            private global::System.Data.DataColumn columncenq;
+            
+            private global::System.Data.DataColumn columnpauta;
+            
+            private global::System.Data.DataColumn columnmodalidade_st;
+            
+            private global::System.Data.DataColumn columncodigo_anp;
+            
+            private global::System.Data.DataColumn columndados_tecnicos;
+            
+            private global::System.Data.DataColumn columnnacional;
+            
+            private global::System.Data.DataColumn columnaquisicao;
+            
+            private global::System.Data.DataColumn columndesc_anp;
+            
+            private global::System.Data.DataColumn columnmaquinas;
+            
+            private global::System.Data.DataColumn columnatributo;
+            
+            private global::System.Data.DataColumn columnid_fornecedor;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public estoqueDataTable() {
+                this.TableName = "estoque";
+                this.InitClass();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataColumn cst_ipiColumn {
@@ -615,6 +800,54 @@ namespace dataset {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(estoqueRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.estoqueRowChanging != null)) {
+                    this.estoqueRowChanging(this, e);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.estoqueRowChanged != null)) {
+                    this.estoqueRowChanged(this, e);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.estoqueRowDeleting != null)) {
+                    this.estoqueRowDeleting(this, e);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.estoqueRowDeleted != null)) {
+                    this.estoqueRowDeleted(this, e);
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class estoqueRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal estoqueRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }
